@@ -9,3 +9,6 @@ foreach (var name in new[] { "Mail", "Tasks", "Notes" })
     bar.Click(new Item(name));
     Console.WriteLine($"Clicked {name}; selected: {bar.Selected.Caption}");
 }
+
+_DShortcutCaption caption = new ShortcutCaption();
+caption.AboutBox();

@@ -1,4 +1,5 @@
 // Plain stand-ins for the ActiveX shortcut bar and caption controls, which can't be had here.
+using System;
 using XtremeShortcutBar;
 
 namespace Stubs
@@ -28,5 +29,13 @@ namespace Stubs
             SelectedChanging?.Invoke(item, out cancel);
             if (!cancel) Selected = item;
         }
+    }
+
+    /// <summary>
+    /// Stand-in caption control.
+    /// </summary>
+    public class ShortcutCaption : _DShortcutCaption
+    {
+        public void AboutBox() => Console.WriteLine("About: shortcut caption control (stand-in)");
     }
 }

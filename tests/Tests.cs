@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Stubs;
 using Xunit;
 using XtremeShortcutBar;
@@ -15,6 +17,16 @@ namespace Tests
             bar.Click(mail);
             bar.Click(new Item("Tasks"));
             Assert.Same(mail, bar.Selected);
+        }
+
+        [Fact]
+        public void AboutBoxWritesAboutLine()
+        {
+            var output = new StringWriter();
+            Console.SetOut(output);
+            _DShortcutCaption caption = new ShortcutCaption();
+            caption.AboutBox();
+            Assert.Contains("shortcut caption control", output.ToString());
         }
     }
 }
