@@ -1,5 +1,6 @@
-// Plain stand-ins for the ActiveX shortcut bar and caption controls, which can't be had here.
+// Plain stand-ins for the ActiveX shortcut bar and caption controls.
 using System;
+using System.Collections.Generic;
 using XtremeShortcutBar;
 
 namespace Stubs
@@ -15,7 +16,7 @@ namespace Stubs
     }
 
     /// <summary>
-    /// Stand-in shortcut bar: a click on an item selects it unless a SelectedChanging handler cancels.
+    /// Stand-in bar: a click selects an item unless a SelectedChanging handler cancels.
     /// </summary>
     public class ShortcutBar
     {
@@ -32,10 +33,20 @@ namespace Stubs
     }
 
     /// <summary>
-    /// Stand-in caption control.
+    /// Stand-in caption control: a click fires MouseDown, then MouseUp, on each advised sink.
     /// </summary>
     public class ShortcutCaption : _DShortcutCaption
     {
+        readonly List<_DShortcutCaptionEvents> sinks = new();
+
         public void AboutBox() => Console.WriteLine("About: shortcut caption control (stand-in)");
+
+        public void Advise(_DShortcutCaptionEvents sink) => sinks.Add(sink);
+
+        public void Click(short Button, short Shift, int x, int y)
+        {
+            foreach (var sink in sinks) sink.MouseDown(Button, Shift, x, y);
+            foreach (var sink in sinks) sink.MouseUp(Button, Shift, x, y);
+        }
     }
 }

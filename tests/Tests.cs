@@ -28,5 +28,20 @@ namespace Tests
             caption.AboutBox();
             Assert.Contains("shortcut caption control", output.ToString());
         }
+
+        [Fact]
+        public void SinkHandsMouseEventsToDelegates()
+        {
+            var events = "";
+            var caption = new ShortcutCaption();
+            caption.Advise(new _DShortcutCaptionEvents_SinkHelper());
+            caption.Advise(new _DShortcutCaptionEvents_SinkHelper
+            {
+                m_MouseDownDelegate = (b, s, x, y) => events += $"Down {b} {s} {x} {y};",
+                m_MouseUpDelegate = (b, s, x, y) => events += $"Up {b} {s} {x} {y};"
+            });
+            caption.Click(2, 1, 30, 40);
+            Assert.Equal("Down 2 1 30 40;Up 2 1 30 40;", events);
+        }
     }
 }
